@@ -1,0 +1,19 @@
+namespace ShoppingList
+{
+    using System;
+    using System.Windows.Forms;
+
+    internal static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        private static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new XtraFormMain());
+        }
+    }
+}

@@ -1,0 +1,130 @@
+namespace ShoppingList.Tests
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Data;
+    using System.IO;
+    using System.Linq;
+    using System.Reflection;
+    using System.Windows.Forms;
+    using Mono.Data.Sqlite;
+    using ShoppingList.ItemListDataSetTableAdapters;
+
+    /// <summary>
+    /// Drives the main window the way a user does: it finds controls by name or caption, clicks
+    /// them and answers the message boxes they open.
+    /// </summary>
+    internal static class Ui
+    {
+        public static readonly List<string> Messages = new List<string>();
+
+        public static string QuickSave => Path.Combine(Application.StartupPath, "QuickSave.dat");
+
+        public static string Database => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ItemList.db");
+
+        public static object[] Record(string name, decimal price, long quantity = 1, string measure = "Pack", string brand = "Acme", string notes = "")
+        {
+            return new object[] { null, name, brand, price, quantity, measure, "Unknown", "Aldi", 1234L, notes };
+        }
+
+        /// <summary>
+        /// A new database file holding the records and a QuickSave.dat holding the lines, then the
+        /// main window created and shown as Program does.
+        /// </summary>
+        public static XtraFormMain Start(object[][] records, params string[] savedList)
+        {
+            File.Delete(Database);
+            ItemListDataSet dataSet = new ItemListDataSet();
+            foreach (object[] record in records)
+            {
+                dataSet.Items.Rows.Add(record);
+            }
+
+            new TableAdapterManager { ItemsTableAdapter = new ItemsTableAdapter() }.UpdateAll(dataSet);
+            File.WriteAllLines(QuickSave, savedList);
+            Messages.Clear();
+            XtraFormMain form = new XtraFormMain();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        public static T Find<T>(Control root, string name)
+            where T : Control
+        {
+            return root.Controls.Find(name, true).OfType<T>().Single();
+        }
+
+        public static IEnumerable<Control> All(Control root)
+        {
+            return root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        public static DataGridView Grid(Form form)
+        {
+            return All(Find<Control>(form, "itemsGridControl")).OfType<DataGridView>().Single();
+        }
+
+        public static string[] StatusBar(Form form)
+        {
+            return All(Find<Control>(form, "ribbonStatusBar1")).OfType<Label>().Select(l => l.Text).ToArray();
+        }
+
+        public static string[][] ListItems(Form form)
+        {
+            return Find<ListView>(form, "listViewItems").Items.Cast<ListViewItem>()
+                .Select(i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Take(6).Select(s => s.Text).ToArray()).ToArray();
+        }
+
+        /// <summary>
+        /// Clicks the ribbon button with this caption, after showing the ribbon page it is on.
+        /// </summary>
+        public static void Click(Form form, string caption, DialogResult answer = DialogResult.OK)
+        {
+            Button button = All(form).OfType<Button>().Single(b => b.Text == caption);
+            TabPage page = (TabPage)All(form).OfType<TabPage>().First(p => All(p).Contains(button));
+            ((TabControl)page.Parent).SelectedTab = page;
+            Application.DoEvents();
+            Answering(answer, button.PerformClick);
+        }
+
+        /// <summary>
+        /// Runs an action that may open modal dialogs, closing each with the answer; message box
+        /// texts are kept in Messages.
+        /// </summary>
+        public static void Answering(DialogResult answer, Action action)
+        {
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().ToList().Where(f => f.Modal))
+                    {
+                        FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        Messages.Add(text == null ? dialog.Text : (string)text.GetValue(dialog));
+                        dialog.DialogResult = answer;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// The Items rows of the database file, read straight from it: name, then price.
+        /// </summary>
+        public static string[] DatabaseRows()
+        {
+            using (SqliteConnection connection = new SqliteConnection("Data Source=" + Database))
+            using (SqliteCommand command = new SqliteCommand("SELECT Name, Price FROM Items ORDER BY Name", connection))
+            {
+                connection.Open();
+                DataTable table = new DataTable();
+                table.Load(command.ExecuteReader());
+                return table.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1]).ToArray();
+            }
+        }
+    }
+}
