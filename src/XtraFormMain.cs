@@ -83,8 +83,14 @@ namespace ShoppingList
             if (this.itemListDataSet.Tables["Items"].Rows.Count > 0)
             {
                 // The first selected grid row is taken. Rows.Count only proves the table has rows,
-                // not that a row is selected, so an empty selection here would throw.
-                DataRow dataRow = this.gridViewMain.GetDataRow(this.gridViewMain.GetSelectedRows()[0]);
+                // not that a row is selected, so with an empty selection nothing is added.
+                int[] selectedRows = this.gridViewMain.GetSelectedRows();
+                if (selectedRows.Length == 0)
+                {
+                    return;
+                }
+
+                DataRow dataRow = this.gridViewMain.GetDataRow(selectedRows[0]);
 
                 // Sub-item order (quantity, measure, brand, name, price, notes) is fixed: the
                 // totals, the print text and the save file all read these positions.
@@ -127,9 +133,9 @@ namespace ShoppingList
         /// <param name="e"> Statement heard </param>
         private void addToShoppingListToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // The selected row is read before the null check, so if nothing is selected
-            // GetSelectedRows()[0] throws before the check is reached.
-            DataRow dataRow = this.gridViewMain.GetDataRow(this.gridViewMain.GetSelectedRows()[0]);
+            // With nothing selected there is no row, and the null check below reports it.
+            int[] selectedRows = this.gridViewMain.GetSelectedRows();
+            DataRow dataRow = selectedRows.Length == 0 ? null : this.gridViewMain.GetDataRow(selectedRows[0]);
 
             if (dataRow == null)
             {
@@ -470,10 +476,10 @@ namespace ShoppingList
         /// <param name="e"> Statement heard </param>
         private void barButtonItemRemove_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            // The emptiness check runs before the remove click, so it sees the row count from
-            // before the removal.
-            this.IsDatabaseEmpty();
+            // The emptiness check runs after the remove click, so it sees the row count from
+            // after the removal.
             this.controlNavigator1.Buttons.DoClick(this.controlNavigator1.Buttons.Remove);
+            this.IsDatabaseEmpty();
         }
 
         /// <summary>

@@ -84,27 +84,27 @@ namespace DevExpress.XtraBars
         }
 
         /// <summary>
-        /// Makes the control that shows this item in a ribbon group or the status bar, kept in step
-        /// with Caption and Enabled.
+        /// Makes the tool strip item that shows this item in a ribbon group or the status bar, kept
+        /// in step with Caption and Enabled. Like a ribbon's, it takes no focus when clicked.
         /// </summary>
-        internal Control CreateLinkControl(bool beginGroup)
+        internal ToolStripItem CreateLink(bool beginGroup)
         {
-            Control control = this.NewLinkControl();
+            ToolStripItem link = this.NewLink();
             EventHandler update = (sender, e) =>
             {
-                control.Text = this.caption;
-                control.Enabled = this.enabled;
+                link.Text = this.caption;
+                link.Enabled = this.enabled;
             };
             update(this, EventArgs.Empty);
             this.Changed += update;
-            control.Click += (sender, e) => this.PerformClick();
-            control.Margin = new Padding(beginGroup ? 12 : 3, 3, 3, 3);
-            return control;
+            link.Click += (sender, e) => this.PerformClick();
+            link.Margin = new Padding(beginGroup ? 12 : 2, 2, 2, 2);
+            return link;
         }
 
-        internal virtual Control NewLinkControl()
+        internal virtual ToolStripItem NewLink()
         {
-            return new Button { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
+            return new ToolStripButton();
         }
     }
 
@@ -125,13 +125,18 @@ namespace DevExpress.XtraBars
 
         public StringAlignment TextAlignment { get; set; }
 
-        internal override Control NewLinkControl()
+        internal override ToolStripItem NewLink()
         {
             AppearanceObject normal = this.ItemAppearance.Normal;
-            Label label = new Label { AutoSize = true };
+            ToolStripStatusLabel label = new ToolStripStatusLabel();
             if (normal.Options.UseFont)
             {
                 label.Font = normal.Font;
+            }
+
+            if (this.Alignment == BarItemLinkAlignment.Right)
+            {
+                label.Alignment = ToolStripItemAlignment.Right;
             }
 
             return label;
@@ -160,9 +165,9 @@ namespace DevExpress.XtraBars
     {
         internal readonly ListBox List = new ListBox { Width = 120, Height = 90 };
 
-        internal override Control NewLinkControl()
+        internal override ToolStripItem NewLink()
         {
-            return this.List;
+            return new ToolStripControlHost(this.List);
         }
     }
 
@@ -307,6 +312,26 @@ namespace DevExpress.XtraBars.Ribbon
             base.OnLoad(e);
         }
 
+        /// <summary>
+        /// Writes the values of the focused editor's bindings to their data source, which is what
+        /// validating it does (Mono's ContainerControl.Validate is not implemented).
+        /// </summary>
+        public new bool Validate()
+        {
+            Control control = this.ActiveControl;
+            while (control is ContainerControl && ((ContainerControl)control).ActiveControl != null)
+            {
+                control = ((ContainerControl)control).ActiveControl;
+            }
+
+            foreach (Binding binding in control?.DataBindings ?? new ControlBindingsCollection(this))
+            {
+                binding.WriteValue();
+            }
+
+            return true;
+        }
+
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             BarItem item = this.Ribbon?.Items.FirstOrDefault(i => i.ItemShortcut != null && i.ItemShortcut.Key == keyData);
@@ -441,15 +466,16 @@ namespace DevExpress.XtraBars.Ribbon
 
         public RibbonPageGroup()
         {
-            FlowLayoutPanel links = new FlowLayoutPanel
+            ToolStrip links = new ToolStrip
             {
                 Dock = DockStyle.Fill,
-                AutoSize = true,
-                FlowDirection = FlowDirection.TopDown,
-                MaximumSize = new Size(0, 96),
+                GripStyle = ToolStripGripStyle.Hidden,
+                LayoutStyle = ToolStripLayoutStyle.Flow,
+                MaximumSize = new Size(0, 80),
             };
+            ((FlowLayoutSettings)links.LayoutSettings).FlowDirection = FlowDirection.TopDown;
             this.Box.Controls.Add(links);
-            this.ItemLinks = new BarItemLinkCollection((item, beginGroup) => links.Controls.Add(item.CreateLinkControl(beginGroup)));
+            this.ItemLinks = new BarItemLinkCollection((item, beginGroup) => links.Items.Add(item.CreateLink(beginGroup)));
         }
 
         public bool AllowTextClipping { get; set; }
@@ -473,23 +499,22 @@ namespace DevExpress.XtraBars.Ribbon
         }
     }
 
-    public class RibbonStatusBar : Control
+    public class RibbonStatusBar : StatusStrip
     {
         public RibbonStatusBar()
         {
-            FlowLayoutPanel left = new FlowLayoutPanel { Dock = DockStyle.Fill };
-            FlowLayoutPanel right = new FlowLayoutPanel { Dock = DockStyle.Right, AutoSize = true };
-            this.Dock = DockStyle.Bottom;
-            this.Controls.Add(left);
-            this.Controls.Add(right);
-            this.ItemLinks = new BarItemLinkCollection((item, beginGroup) =>
-                ((item as BarStaticItem)?.Alignment == BarItemLinkAlignment.Right ? right : left).Controls.Add(item.CreateLinkControl(beginGroup)));
+            this.LayoutStyle = ToolStripLayoutStyle.HorizontalStackWithOverflow;
+            this.ItemLinks = new BarItemLinkCollection((item, beginGroup) => this.Items.Add(item.CreateLink(beginGroup)));
         }
 
         public BarItemLinkCollection ItemLinks { get; private set; }
 
         public RibbonControl Ribbon { get; set; }
 
-        public bool ShowSizeGrip { get; set; }
+        public bool ShowSizeGrip
+        {
+            get { return this.SizingGrip; }
+            set { this.SizingGrip = value; }
+        }
     }
 }

@@ -78,6 +78,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     using System;
     using System.Collections.Generic;
+    using System.ComponentModel;
     using System.Data;
     using System.Drawing;
     using System.Linq;
@@ -171,11 +172,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>
-        /// The DataRow that a row handle shows; null for the new-item row or no row.
+        /// The DataRow that a row handle shows; null for no row.
         /// </summary>
         public DataRow GetDataRow(int rowHandle)
         {
-            bool dataRow = rowHandle >= 0 && rowHandle < this.Grid.Rows.Count && !this.Grid.Rows[rowHandle].IsNewRow;
+            bool dataRow = rowHandle >= 0 && rowHandle < this.Grid.Rows.Count;
             return dataRow ? (this.Grid.Rows[rowHandle].DataBoundItem as DataRowView)?.Row : null;
         }
 
@@ -185,13 +186,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int[] GetSelectedRows()
         {
             DataGridViewRow row = this.Grid.CurrentRow;
-            return row == null || row.IsNewRow ? new int[0] : new[] { row.Index };
+            return row == null ? new int[0] : new[] { row.Index };
         }
 
         internal override void Attach()
         {
             DataGridView grid = this.Grid;
-            grid.AllowUserToAddRows = this.OptionsView.NewItemRowPosition != NewItemRowPosition.None;
+            DataGridView newRow = this.GridControl.NewItemRow;
             grid.SelectionMode = this.FocusRectStyle == DrawFocusRectStyle.RowFullFocus ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.CellSelect;
             grid.MultiSelect = false;
             if (this.OptionsView.EnableAppearanceEvenRow || this.OptionsView.EnableAppearanceOddRow)
@@ -199,23 +200,22 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.AlternatingRowsDefaultCellStyle.BackColor = Color.AliceBlue;
             }
 
+            PropertyDescriptorCollection properties = this.Source.GetItemProperties(null);
             foreach (GridColumn column in this.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
             {
-                RepositoryItemComboBox combo = column.ColumnEdit as RepositoryItemComboBox;
-                DataGridViewColumn gridColumn = new DataGridViewTextBoxColumn();
-                if (combo != null)
-                {
-                    DataGridViewComboBoxColumn comboColumn = new DataGridViewComboBoxColumn { DisplayStyleForCurrentCellOnly = true };
-                    comboColumn.Items.AddRange(combo.Values());
-                    gridColumn = comboColumn;
-                }
-
-                gridColumn.Name = column.Name;
-                gridColumn.DataPropertyName = column.FieldName;
-                gridColumn.HeaderText = column.FieldName;
-                grid.Columns.Add(gridColumn);
+                grid.Columns.Add(NewColumn(column));
+                DataGridViewColumn newRowColumn = NewColumn(column);
+                newRowColumn.ValueType = properties[column.FieldName].PropertyType;
+                newRow.Columns.Add(newRowColumn);
             }
 
+            // The new-item row is a grid of its own above the rows, posted as a new record when the
+            // focus leaves it (the data-bound grid's own new row is not reliable on Mono).
+            newRow.Visible = this.OptionsView.NewItemRowPosition != NewItemRowPosition.None;
+            newRow.Rows.Add();
+            newRow.Leave += (sender, e) => this.PostNewItemRow();
+            grid.Scroll += (sender, e) => newRow.HorizontalScrollingOffset = grid.HorizontalScrollingOffset;
+            grid.ColumnWidthChanged += (sender, e) => newRow.Columns[e.Column.Index].Width = e.Column.Width;
             this.GridControl.FindBox.Visible = this.OptionsFind.AlwaysVisible;
             this.GridControl.FindBox.TextChanged += (sender, e) => this.Source.Filter = this.FindFilter(this.GridControl.FindBox.Text);
             grid.CellValueChanged += (sender, e) => this.rowEdited = true;
@@ -256,9 +256,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     this.FocusRow(int.MaxValue);
                     break;
                 case NavigatorButtonType.Append:
-                    object item = this.Source.AddNew();
-                    this.Source.EndEdit();
-                    this.Source.Position = this.Source.IndexOf(item);
+                    this.Source.Position = this.IndexOf(this.AddRecord(record => { }));
                     break;
                 case NavigatorButtonType.Remove:
                     if (this.Source.Count > 0)
@@ -282,6 +280,23 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
         }
 
+        private static DataGridViewColumn NewColumn(GridColumn column)
+        {
+            RepositoryItemComboBox combo = column.ColumnEdit as RepositoryItemComboBox;
+            DataGridViewColumn gridColumn = new DataGridViewTextBoxColumn();
+            if (combo != null)
+            {
+                DataGridViewComboBoxColumn comboColumn = new DataGridViewComboBoxColumn { DisplayStyleForCurrentCellOnly = true };
+                comboColumn.Items.AddRange(combo.Values());
+                gridColumn = comboColumn;
+            }
+
+            gridColumn.Name = column.Name;
+            gridColumn.DataPropertyName = column.FieldName;
+            gridColumn.HeaderText = column.FieldName;
+            return gridColumn;
+        }
+
         private void PostRow(int rowHandle, DataRow row)
         {
             this.rowEdited = false;
@@ -290,15 +305,59 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>
+        /// Adds what was typed into the new-item row as a record, and empties the row.
+        /// </summary>
+        private void PostNewItemRow()
+        {
+            DataGridViewRow typed = this.GridControl.NewItemRow.Rows[0];
+            if (typed.Cells.Cast<DataGridViewCell>().All(cell => cell.Value == null))
+            {
+                return;
+            }
+
+            DataRow item = this.AddRecord(row =>
+            {
+                foreach (DataGridViewCell cell in typed.Cells)
+                {
+                    row[cell.OwningColumn.DataPropertyName] = cell.Value ?? DBNull.Value;
+                    cell.Value = null;
+                }
+            });
+            if (this.OptionsNavigation.AutoFocusNewRow)
+            {
+                this.Source.Position = this.IndexOf(item);
+            }
+
+            this.PostRow(this.IndexOf(item), item);
+        }
+
+        /// <summary>
+        /// Adds a record to the table behind the data source (the grid on Mono loses track of rows
+        /// added through the binding source's AddNew).
+        /// </summary>
+        private DataRow AddRecord(Action<DataRow> fill)
+        {
+            DataTable table = ((DataView)this.Source.List).Table;
+            DataRow row = table.NewRow();
+            fill(row);
+            table.Rows.Add(row);
+            return row;
+        }
+
+        private int IndexOf(DataRow row)
+        {
+            return this.Source.List.Cast<DataRowView>().ToList().FindIndex(view => view.Row == row);
+        }
+
+        /// <summary>
         /// Moves the focus to a data row, kept within the first and the last.
         /// </summary>
         private void FocusRow(int row)
         {
-            int last = this.Grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow) - 1;
-            if (last >= 0)
+            if (this.Grid.Rows.Count > 0)
             {
-                DataGridViewRow target = this.Grid.Rows[Math.Max(0, Math.Min(row, last))];
-                this.Grid.CurrentCell = target.Cells[this.Grid.Columns.GetFirstColumn(DataGridViewElementStates.Visible).Index];
+                DataGridViewRow target = this.Grid.Rows[Math.Max(0, Math.Min(row, this.Grid.Rows.Count - 1))];
+                this.Grid.CurrentCell = target.Cells[this.Grid.CurrentCell == null ? 0 : this.Grid.CurrentCell.ColumnIndex];
             }
         }
 
@@ -326,15 +385,25 @@ namespace DevExpress.XtraGrid
     /// </summary>
     public class GridControl : Control, ISupportInitialize, INavigatableControl
     {
-        internal readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false };
+        internal readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false };
         internal readonly TextBox FindBox = new TextBox { Dock = DockStyle.Top, Visible = false };
+        internal readonly DataGridView NewItemRow = new DataGridView
+        {
+            Dock = DockStyle.Top,
+            Height = 24,
+            AllowUserToAddRows = false,
+            ColumnHeadersVisible = false,
+            ScrollBars = ScrollBars.None,
+        };
 
         public GridControl()
         {
             this.ViewCollection = new List<BaseView>();
             this.Controls.Add(this.Grid);
+            this.Controls.Add(this.NewItemRow);
             this.Controls.Add(this.FindBox);
             this.Grid.DataError += (sender, e) => e.ThrowException = false;
+            this.NewItemRow.DataError += (sender, e) => e.ThrowException = false;
             this.Grid.CellMouseDown += (sender, e) =>
             {
                 // A right-click focuses the row under the pointer, which the context menu acts on.

@@ -3,12 +3,23 @@ namespace ShoppingList.Tests
     using System;
     using System.Collections.Generic;
     using System.Data;
+    using System.Diagnostics;
+    using System.Drawing;
     using System.IO;
     using System.Linq;
     using System.Reflection;
+    using System.Threading;
     using System.Windows.Forms;
     using Mono.Data.Sqlite;
     using ShoppingList.ItemListDataSetTableAdapters;
+
+    internal sealed class KeyPreview : IMessageFilter
+    {
+        public bool PreFilterMessage(ref Message m)
+        {
+            return m.Msg == 0x100 && Control.FromHandle(m.HWnd)?.PreProcessMessage(ref m) == true;
+        }
+    }
 
     /// <summary>
     /// Drives the main window the way a user does: it finds controls by name or caption, clicks
@@ -28,8 +39,8 @@ namespace ShoppingList.Tests
         }
 
         /// <summary>
-        /// A new database file holding the records and a QuickSave.dat holding the lines, then the
-        /// main window created and shown as Program does.
+        /// A new database file holding the records and a QuickSave.dat holding the lines (kept as it
+        /// is when null), then the main window created and shown as Program does.
         /// </summary>
         public static XtraFormMain Start(object[][] records, params string[] savedList)
         {
@@ -41,7 +52,11 @@ namespace ShoppingList.Tests
             }
 
             new TableAdapterManager { ItemsTableAdapter = new ItemsTableAdapter() }.UpdateAll(dataSet);
-            File.WriteAllLines(QuickSave, savedList);
+            if (savedList != null)
+            {
+                File.WriteAllLines(QuickSave, savedList);
+            }
+
             Messages.Clear();
             XtraFormMain form = new XtraFormMain();
             form.Show();
@@ -62,12 +77,12 @@ namespace ShoppingList.Tests
 
         public static DataGridView Grid(Form form)
         {
-            return All(Find<Control>(form, "itemsGridControl")).OfType<DataGridView>().Single();
+            return All(Find<Control>(form, "itemsGridControl")).OfType<DataGridView>().Single(g => g.DataSource != null);
         }
 
         public static string[] StatusBar(Form form)
         {
-            return All(Find<Control>(form, "ribbonStatusBar1")).OfType<Label>().Select(l => l.Text).ToArray();
+            return Find<ToolStrip>(form, "ribbonStatusBar1").Items.Cast<ToolStripItem>().Select(i => i.Text).ToArray();
         }
 
         public static string[][] ListItems(Form form)
@@ -81,11 +96,32 @@ namespace ShoppingList.Tests
         /// </summary>
         public static void Click(Form form, string caption, DialogResult answer = DialogResult.OK)
         {
-            Button button = All(form).OfType<Button>().Single(b => b.Text == caption);
-            TabPage page = (TabPage)All(form).OfType<TabPage>().First(p => All(p).Contains(button));
+            ToolStripItem button = All(form).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Single(b => b.Text == caption);
+            TabPage page = All(form).OfType<TabPage>().First(p => All(p).Contains(button.Owner));
             ((TabControl)page.Parent).SelectedTab = page;
             Application.DoEvents();
             Answering(answer, button.PerformClick);
+        }
+
+        /// <summary>
+        /// Presses keys on the X display, as a user at the keyboard does, with the pointer on the
+        /// form. Key messages go through PreProcessMessage, as Application.Run's loop does them.
+        /// </summary>
+        public static void Press(Form form, string keys)
+        {
+            Point centre = form.PointToScreen(new Point(form.ClientSize.Width / 2, form.ClientSize.Height / 2));
+            KeyPreview preview = new KeyPreview();
+            Application.AddMessageFilter(preview);
+            Answering(DialogResult.OK, () =>
+            {
+                Process.Start("xdotool", "mousemove --sync " + centre.X + " " + centre.Y + " key " + keys).WaitForExit();
+                for (int i = 0; i < 20; i++)
+                {
+                    Thread.Sleep(50);
+                    Application.DoEvents();
+                }
+            });
+            Application.RemoveMessageFilter(preview);
         }
 
         /// <summary>
@@ -94,7 +130,7 @@ namespace ShoppingList.Tests
         /// </summary>
         public static void Answering(DialogResult answer, Action action)
         {
-            using (Timer timer = new Timer { Interval = 100 })
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
             {
                 timer.Tick += (sender, e) =>
                 {

@@ -1,0 +1,154 @@
+namespace ShoppingList.Tests
+{
+    using System.IO;
+    using System.Linq;
+    using System.Windows.Forms;
+    using Xunit;
+
+    public class DatabaseTests
+    {
+        [Fact]
+        public void AppendedRecordIsEditedSavedChangedAndRemovedInOneRun()
+        {
+            using (XtraFormMain form = Ui.Start(new object[0][]))
+            {
+                TextBox name = Ui.Find<TextBox>(form, "nameTextEdit");
+                TextBox price = Ui.Find<TextBox>(form, "priceTextEdit");
+                Assert.False(name.Enabled);
+                Ui.Click(form, "Append");
+                Assert.True(name.Enabled);
+                Ui.Click(form, "Remove");
+                Assert.False(name.Enabled);
+                Ui.Click(form, "Append");
+                form.ActiveControl = name;
+                name.Text = "Milk";
+                form.ActiveControl = price;
+                price.Text = "0.89";
+                Ui.Click(form, "Update Item");
+                Ui.Click(form, "Save Database");
+                Assert.Equal(new[] { "Milk 0.89" }, Ui.DatabaseRows());
+                Assert.Equal("Database saved successfully.", Ui.Messages.Last());
+
+                form.ActiveControl = name;
+                name.Text = "Oat Milk";
+                Ui.Click(form, "Update Item");
+                Ui.Click(form, "Save Database");
+                Assert.Equal(new[] { "Oat Milk 0.89" }, Ui.DatabaseRows());
+
+                Ui.Click(form, "Remove");
+                Ui.Click(form, "Save Database");
+                Assert.Empty(Ui.DatabaseRows());
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void EditEndEditAndCancelChangeTheFocusedCell()
+        {
+            using (XtraFormMain form = Ui.Start(new[] { Ui.Record("Bread", 0.95m), Ui.Record("Apples", 1.20m) }))
+            {
+                DataGridView grid = Ui.Grid(form);
+                Ui.Click(form, "First");
+                Ui.Click(form, "Edit");
+                Assert.True(grid.IsCurrentCellInEditMode);
+                grid.EditingControl.Text = "Apricots";
+                Ui.Click(form, "End Edit");
+                Ui.Click(form, "Edit");
+                grid.EditingControl.Text = "Zucchini";
+                Ui.Click(form, "Cancel");
+                Ui.Click(form, "Save Database");
+                Assert.Equal(new[] { "Apricots 1.2", "Bread 0.95" }, Ui.DatabaseRows());
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void NavigationMovesTheGridAndTheEditor()
+        {
+            object[][] records = Enumerable.Range(0, 40).Select(i => Ui.Record("Item " + i.ToString("00"), i)).Reverse().ToArray();
+            using (XtraFormMain form = Ui.Start(records))
+            {
+                DataGridView grid = Ui.Grid(form);
+                TextBox name = Ui.Find<TextBox>(form, "nameTextEdit");
+                int page = grid.DisplayedRowCount(false);
+                Assert.InRange(page, 2, 30);
+                string[] steps = { "First", "Next", "Next Page", "Last", "Previous", "Previous Page" };
+                int[] rows = { 0, 1, 1 + page, 39, 38, 38 - page };
+                for (int i = 0; i < steps.Length; i++)
+                {
+                    Ui.Click(form, steps[i]);
+                    Assert.Equal(rows[i], grid.CurrentRow.Index);
+                    Assert.Equal("Item " + rows[i].ToString("00"), name.Text);
+                }
+
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void CtrlSSavesAndClosingSavesToo()
+        {
+            using (XtraFormMain form = Ui.Start(new[] { Ui.Record("Apples", 1.20m) }))
+            {
+                TextBox name = Ui.Find<TextBox>(form, "nameTextEdit");
+                form.ActiveControl = name;
+                name.Text = "Cider";
+                Ui.Press(form, "ctrl+s");
+                Assert.Equal(new[] { "Cider 1.2" }, Ui.DatabaseRows());
+                name.Text = "Perry";
+                form.Close();
+            }
+
+            Assert.Equal(new[] { "Perry 1.2" }, Ui.DatabaseRows());
+        }
+
+        [Theory]
+        [InlineData(DialogResult.Yes)]
+        [InlineData(DialogResult.No)]
+        public void EraseDatabaseAsksFirst(DialogResult answer)
+        {
+            using (XtraFormMain form = Ui.Start(new[] { Ui.Record("Apples", 1.20m), Ui.Record("Bread", 0.95m) }, "1#Pack#Acme#Apples#1.20##"))
+            {
+                Ui.Click(form, "Erase Database", answer);
+                bool erased = answer == DialogResult.Yes;
+                Assert.Equal(erased ? 0 : 2, Ui.DatabaseRows().Length);
+                Assert.Equal(erased ? 0 : 1, Ui.ListItems(form).Length);
+                Assert.Equal(erased ? 0 : 1, File.ReadAllLines(Ui.QuickSave).Length);
+                Assert.Equal(!erased, Ui.Find<Control>(form, "nameTextEdit").Enabled);
+                Assert.Equal(erased ? "Main Menu" : "Options", Ui.All(Ui.Find<Control>(form, "ribbonControl1")).OfType<TabControl>().Single().SelectedTab.Text);
+                form.Close();
+            }
+        }
+
+        [Fact]
+        public void GridSortsFindsAndTakesTypedRecords()
+        {
+            using (XtraFormMain form = Ui.Start(new object[0][]))
+            {
+                DataGridView grid = Ui.Grid(form);
+                Assert.False(Ui.Find<Control>(form, "nameTextEdit").Enabled);
+                DataGridView newRow = grid.Parent.Controls.OfType<DataGridView>().Single(g => g.DataSource == null);
+                foreach (string item in new[] { "Tea", "Coffee" })
+                {
+                    form.ActiveControl = newRow;
+                    newRow.CurrentCell = newRow.Rows[0].Cells["colName"];
+                    newRow.BeginEdit(true);
+                    newRow.EditingControl.Text = item;
+                    newRow.EndEdit();
+                    form.ActiveControl = grid;
+                    Application.DoEvents();
+                }
+
+                Assert.True(Ui.Find<Control>(form, "nameTextEdit").Enabled);
+                Assert.Equal(new[] { "Coffee", "Tea" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colName"].Value));
+                Assert.Equal("f.oz", ((DataGridViewComboBoxColumn)grid.Columns["colMeasure"]).Items[0]);
+                grid.Parent.Controls.OfType<TextBox>().Single().Text = "tE";
+                Assert.Equal("Tea", grid.Rows[0].Cells["colName"].Value);
+                Assert.Equal(1, grid.Rows.Count);
+                form.Close();
+            }
+
+            Assert.Equal(new[] { "Coffee ", "Tea " }, Ui.DatabaseRows());
+        }
+    }
+}
