@@ -28,7 +28,7 @@ namespace ShoppingList
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.ShowInTaskbar = false;
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.AcceptButton = okButton;
             this.Controls.Add(labelText);
             this.Controls.Add(okButton);

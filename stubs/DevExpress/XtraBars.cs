@@ -22,12 +22,6 @@ namespace DevExpress.XtraBars
 
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item)
-        {
-            this.Item = item;
-        }
-
-        public BarItem Item { get; private set; }
     }
 
     public class BarShortcut : KeyShortcut
@@ -79,7 +73,7 @@ namespace DevExpress.XtraBars
         {
             if (this.enabled)
             {
-                this.ItemClick?.Invoke(this, new ItemClickEventArgs(this));
+                this.ItemClick?.Invoke(this, new ItemClickEventArgs());
             }
         }
 

@@ -43,15 +43,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class RowObjectEventArgs : EventArgs
     {
-        public RowObjectEventArgs(int rowHandle, object row)
-        {
-            this.RowHandle = rowHandle;
-            this.Row = row;
-        }
-
-        public object Row { get; private set; }
-
-        public int RowHandle { get; private set; }
     }
 
     public abstract class BaseView : Component, ISupportInitialize
@@ -223,7 +214,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (this.rowEdited)
                 {
-                    grid.BeginInvoke(new Action<int, DataRow>(this.PostRow), e.RowIndex, this.GetDataRow(e.RowIndex));
+                    grid.BeginInvoke(new Action(this.PostRow));
                 }
             };
             this.Source.Sort = string.Join(", ", this.SortInfo.Select(s => s.Column.FieldName + (s.SortOrder == ColumnSortOrder.Descending ? " DESC" : " ASC")));
@@ -270,7 +261,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     break;
                 case NavigatorButtonType.EndEdit:
                     grid.EndEdit();
-                    this.PostRow(row, this.GetDataRow(row));
+                    this.PostRow();
                     break;
                 case NavigatorButtonType.CancelEdit:
                     grid.CancelEdit();
@@ -297,11 +288,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             return gridColumn;
         }
 
-        private void PostRow(int rowHandle, DataRow row)
+        private void PostRow()
         {
             this.rowEdited = false;
             this.Source.EndEdit();
-            this.RowUpdated?.Invoke(this, new RowObjectEventArgs(rowHandle, row));
+            this.RowUpdated?.Invoke(this, new RowObjectEventArgs());
         }
 
         /// <summary>
@@ -328,7 +319,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 this.Source.Position = this.IndexOf(item);
             }
 
-            this.PostRow(this.IndexOf(item), item);
+            this.PostRow();
         }
 
         /// <summary>

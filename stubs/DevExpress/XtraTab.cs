@@ -12,15 +12,6 @@ namespace DevExpress.XtraTab
 
     public class TabPageChangedEventArgs : EventArgs
     {
-        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page)
-        {
-            this.PrevPage = prevPage;
-            this.Page = page;
-        }
-
-        public XtraTabPage Page { get; private set; }
-
-        public XtraTabPage PrevPage { get; private set; }
     }
 
     public class XtraTabPage : TabPage
@@ -70,10 +61,9 @@ namespace DevExpress.XtraTab
 
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
-            XtraTabPage previous = this.selected;
             this.selected = this.SelectedTabPage;
             base.OnSelectedIndexChanged(e);
-            this.SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(previous, this.selected));
+            this.SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs());
         }
     }
 }

@@ -93,7 +93,7 @@ namespace ShoppingList.Tests
                 TextBox name = Ui.Find<TextBox>(form, "nameTextEdit");
                 form.ActiveControl = name;
                 name.Text = "Cider";
-                Ui.Press(form, "ctrl+s");
+                Ui.Press(form, Keys.Control | Keys.S);
                 Assert.Equal(new[] { "Cider 1.2" }, Ui.DatabaseRows());
                 name.Text = "Perry";
                 form.Close();
@@ -109,8 +109,12 @@ namespace ShoppingList.Tests
         {
             using (XtraFormMain form = Ui.Start(new[] { Ui.Record("Apples", 1.20m), Ui.Record("Bread", 0.95m) }, "1#Pack#Acme#Apples#1.20##"))
             {
+                TabControl tabs = Ui.Find<TabControl>(form, "xtraTabControlMain");
+                tabs.SelectedIndex = 1;
+                tabs.SelectedIndex = 0;
                 Ui.Click(form, "Erase Database", answer);
                 bool erased = answer == DialogResult.Yes;
+                Assert.Equal(erased, Ui.Find<RichTextBox>(form, "richTextBoxPrintCtrl").Text.Length == 0);
                 Assert.Equal(erased ? 0 : 2, Ui.DatabaseRows().Length);
                 Assert.Equal(erased ? 0 : 1, Ui.ListItems(form).Length);
                 Assert.Equal(erased ? 0 : 1, File.ReadAllLines(Ui.QuickSave).Length);

@@ -25,7 +25,7 @@ namespace ShoppingList.Tests
                 Ui.Click(form, "First");
                 Ui.Click(form, "Add Item");
                 Ui.Click(form, "Next");
-                Ui.Press(form, "ctrl+a");
+                Ui.Press(form, Keys.Control | Keys.A);
                 Ui.Find<TabControl>(form, "xtraTabControlMain").SelectedIndex = 1;
                 Ui.Grid(form).ContextMenuStrip.Items[0].PerformClick();
                 Assert.Equal(new[] { "2", "Kg", "Farm", "Apples", "1.2", "ripe" }, Ui.ListItems(form)[0]);
@@ -70,7 +70,7 @@ namespace ShoppingList.Tests
                 Assert.Equal(new[] { "Bread" }, Ui.ListItems(form).Select(i => i[3]));
                 Assert.Equal(new[] { "1", 0.95m.ToString("C") }, Ui.StatusBar(form).Take(2));
                 list.Items[0].Selected = true;
-                Ui.Press(form, "ctrl+d");
+                Ui.Press(form, Keys.Control | Keys.D);
                 Assert.Empty(Ui.ListItems(form));
                 File.WriteAllLines(Ui.QuickSave, SavedList);
                 form.Close();

@@ -3,23 +3,12 @@ namespace ShoppingList.Tests
     using System;
     using System.Collections.Generic;
     using System.Data;
-    using System.Diagnostics;
-    using System.Drawing;
     using System.IO;
     using System.Linq;
     using System.Reflection;
-    using System.Threading;
     using System.Windows.Forms;
     using Mono.Data.Sqlite;
     using ShoppingList.ItemListDataSetTableAdapters;
-
-    internal sealed class KeyPreview : IMessageFilter
-    {
-        public bool PreFilterMessage(ref Message m)
-        {
-            return m.Msg == 0x100 && Control.FromHandle(m.HWnd)?.PreProcessMessage(ref m) == true;
-        }
-    }
 
     /// <summary>
     /// Drives the main window the way a user does: it finds controls by name or caption, clicks
@@ -104,29 +93,25 @@ namespace ShoppingList.Tests
         }
 
         /// <summary>
-        /// Presses keys on the X display, as a user at the keyboard does, with the pointer on the
-        /// form. Key messages go through PreProcessMessage, as Application.Run's loop does them.
+        /// Presses keys in the focused control: the key goes up through ProcessCmdKey to the form,
+        /// as the message loop's PreProcessMessage sends it.
         /// </summary>
-        public static void Press(Form form, string keys)
+        public static void Press(Form form, Keys keys)
         {
-            Point centre = form.PointToScreen(new Point(form.ClientSize.Width / 2, form.ClientSize.Height / 2));
-            KeyPreview preview = new KeyPreview();
-            Application.AddMessageFilter(preview);
-            Answering(DialogResult.OK, () =>
+            Control focused = form;
+            while (focused is ContainerControl && ((ContainerControl)focused).ActiveControl != null)
             {
-                Process.Start("xdotool", "mousemove --sync " + centre.X + " " + centre.Y + " key " + keys).WaitForExit();
-                for (int i = 0; i < 20; i++)
-                {
-                    Thread.Sleep(50);
-                    Application.DoEvents();
-                }
-            });
-            Application.RemoveMessageFilter(preview);
+                focused = ((ContainerControl)focused).ActiveControl;
+            }
+
+            Message message = Message.Create(focused.Handle, 0x100, (IntPtr)(keys & Keys.KeyCode), IntPtr.Zero);
+            MethodInfo processCmdKey = typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance);
+            Answering(DialogResult.OK, () => processCmdKey.Invoke(focused, new object[] { message, keys }));
         }
 
         /// <summary>
-        /// Runs an action that may open modal dialogs, closing each with the answer; message box
-        /// texts are kept in Messages.
+        /// Runs an action that may open modal dialogs, closing each with the answer; the texts of
+        /// message boxes, and the captions and control texts of other dialogs, are kept in Messages.
         /// </summary>
         public static void Answering(DialogResult answer, Action action)
         {
@@ -137,7 +122,7 @@ namespace ShoppingList.Tests
                     foreach (Form dialog in Application.OpenForms.Cast<Form>().ToList().Where(f => f.Modal))
                     {
                         FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                        Messages.Add(text == null ? dialog.Text : (string)text.GetValue(dialog));
+                        Messages.Add(text == null ? string.Join("\n", new[] { dialog.Text }.Concat(All(dialog).Select(c => c.Text))) : (string)text.GetValue(dialog));
                         dialog.DialogResult = answer;
                     }
                 };
