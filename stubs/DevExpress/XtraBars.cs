@@ -312,13 +312,13 @@ namespace DevExpress.XtraBars.Ribbon
         /// </summary>
         public new bool Validate()
         {
-            Control control = this.ActiveControl;
+            Control control = this;
             while (control is ContainerControl && ((ContainerControl)control).ActiveControl != null)
             {
                 control = ((ContainerControl)control).ActiveControl;
             }
 
-            foreach (Binding binding in control?.DataBindings ?? new ControlBindingsCollection(this))
+            foreach (Binding binding in control.DataBindings)
             {
                 binding.WriteValue();
             }
