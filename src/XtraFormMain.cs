@@ -592,10 +592,10 @@ namespace ShoppingList
             this.richTextBoxPrintCtrl.Text = string.Empty;
             for (int count = 0; count < this.listViewItems.Items.Count; count++)
             { 
-                // Price is parsed as a decimal and shown as currency, so an item whose price text
-                // does not parse throws here. Example line: "£1.20 - 2 Kg<tab>Brand, Apples -
-                // notes".
-                this.richTextBoxPrintCtrl.Text += Convert.ToDecimal(this.listViewItems.Items[count].SubItems[4].Text).ToString("C");
+                // Price is parsed as a decimal and shown as currency; an empty price shows as zero.
+                // Example line: "£1.20 - 2 Kg<tab>Brand, Apples - notes".
+                string price = this.listViewItems.Items[count].SubItems[4].Text;
+                this.richTextBoxPrintCtrl.Text += (price.Length == 0 ? 0M : Convert.ToDecimal(price)).ToString("C");
                 this.richTextBoxPrintCtrl.Text += " - " + this.listViewItems.Items[count].SubItems[0].Text.ToString();
                 this.richTextBoxPrintCtrl.Text += " " + this.listViewItems.Items[count].SubItems[1].Text.ToString();
                 this.richTextBoxPrintCtrl.Text += "\t" + this.listViewItems.Items[count].SubItems[2].Text.ToString();
@@ -652,9 +652,9 @@ namespace ShoppingList
             foreach (ListViewItem item in this.listViewItems.Items)
             {
                 // Each price is read from sub-item 4, so that column order must match
-                // AddItemToList and the saved file. An empty or non-numeric price throws a
-                // FormatException here. Example: items priced 1.20 and 0.85 give a total of 2.05.
-                totalCost += Convert.ToDecimal(item.SubItems[4].Text);
+                // AddItemToList and the saved file. An empty price counts as zero. Example: items
+                // priced 1.20 and 0.85 give a total of 2.05.
+                totalCost += item.SubItems[4].Text.Length == 0 ? 0M : Convert.ToDecimal(item.SubItems[4].Text);
             }
 
             // Shown in the current culture's currency format, for example £2.05.

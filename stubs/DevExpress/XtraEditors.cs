@@ -215,7 +215,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>
-    /// A text box whose EditValue is its text, for data binding.
+    /// A text box whose EditValue is its text, or null (DBNull) when empty, for data binding.
     /// </summary>
     public class TextEdit : TextBox
     {
@@ -231,7 +231,7 @@ namespace DevExpress.XtraEditors
         [Bindable(true)]
         public object EditValue
         {
-            get { return this.Text; }
+            get { return this.Text.Length == 0 ? (object)DBNull.Value : this.Text; }
             set { this.Text = Convert.ToString(value); }
         }
 

@@ -219,6 +219,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             };
             this.Source.Sort = string.Join(", ", this.SortInfo.Select(s => s.Column.FieldName + (s.SortOrder == ColumnSortOrder.Descending ? " DESC" : " ASC")));
             grid.DataSource = this.Source;
+
+            // A record whose new values move it in the sort order keeps the focus.
+            this.Source.ListChanged += (sender, e) =>
+            {
+                if (e.ListChangedType == ListChangedType.ItemMoved && e.OldIndex == this.Source.Position)
+                {
+                    this.FocusRow(e.NewIndex);
+                }
+            };
         }
 
         internal override void DoAction(NavigatorButtonType type)
@@ -247,12 +256,14 @@ namespace DevExpress.XtraGrid.Views.Grid
                     this.FocusRow(int.MaxValue);
                     break;
                 case NavigatorButtonType.Append:
-                    this.Source.Position = this.IndexOf(this.AddRecord(record => { }));
+                    this.FocusRow(this.IndexOf(this.AddRecord(record => { })));
                     break;
                 case NavigatorButtonType.Remove:
                     if (this.Source.Count > 0)
                     {
+                        // The record after the removed one is focused, in the grid and the editors.
                         this.Source.RemoveCurrent();
+                        this.Source.Position = row;
                     }
 
                     break;
@@ -292,6 +303,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             this.rowEdited = false;
             this.Source.EndEdit();
+            this.Source.ResetBindings(false);
             this.RowUpdated?.Invoke(this, new RowObjectEventArgs());
         }
 
@@ -316,7 +328,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             });
             if (this.OptionsNavigation.AutoFocusNewRow)
             {
-                this.Source.Position = this.IndexOf(item);
+                this.FocusRow(this.IndexOf(item));
             }
 
             this.PostRow();

@@ -29,17 +29,33 @@ namespace ShoppingList.Tests
                 Assert.Equal(new[] { "Milk 0.89" }, Ui.DatabaseRows());
                 Assert.Equal("Database saved successfully.", Ui.Messages.Last());
 
+                // A second record appended while the focus is in the empty Code editor.
+                form.ActiveControl = Ui.Find<TextBox>(form, "codeTextEdit");
+                Ui.Click(form, "Append");
                 form.ActiveControl = name;
-                name.Text = "Oat Milk";
+                name.Text = "Tea";
+                form.ActiveControl = price;
+                price.Text = "2.10";
                 Ui.Click(form, "Update Item");
                 Ui.Click(form, "Save Database");
-                Assert.Equal(new[] { "Oat Milk 0.89" }, Ui.DatabaseRows());
+                Assert.Equal(new[] { "Milk 0.89", "Tea 2.1" }, Ui.DatabaseRows());
+
+                form.ActiveControl = name;
+                name.Text = "Green Tea";
+                Ui.Click(form, "Update Item");
+                Ui.Click(form, "Save Database");
+                Assert.Equal(new[] { "Green Tea 2.1", "Milk 0.89" }, Ui.DatabaseRows());
 
                 Ui.Click(form, "Remove");
                 Ui.Click(form, "Save Database");
-                Assert.Empty(Ui.DatabaseRows());
+                Assert.Equal(new[] { "Milk 0.89" }, Ui.DatabaseRows());
+                form.ActiveControl = name;
+                name.Text = "Oat Milk";
                 form.Close();
+                Assert.True(form.IsDisposed);
             }
+
+            Assert.Equal(new[] { "Oat Milk 0.89" }, Ui.DatabaseRows());
         }
 
         [Fact]
@@ -100,6 +116,44 @@ namespace ShoppingList.Tests
             }
 
             Assert.Equal(new[] { "Perry 1.2" }, Ui.DatabaseRows());
+        }
+
+        [Fact]
+        public void GridAndEditorShowTheSameRecord()
+        {
+            using (XtraFormMain form = Ui.Start(new object[0][]))
+            {
+                DataGridView grid = Ui.Grid(form);
+                TextBox name = Ui.Find<TextBox>(form, "nameTextEdit");
+                DataGridView newRow = grid.Parent.Controls.OfType<DataGridView>().Single(g => g.DataSource == null);
+                form.ActiveControl = newRow;
+                newRow.CurrentCell = newRow.Rows[0].Cells["colName"];
+                newRow.BeginEdit(true);
+                newRow.EditingControl.Text = "Salt";
+                newRow.EndEdit();
+                form.ActiveControl = grid;
+                Application.DoEvents();
+                Assert.Equal("Salt", grid.CurrentRow?.Cells["colName"].Value);
+                Assert.Equal("Salt", name.Text);
+                form.Close();
+            }
+
+            using (XtraFormMain form = Ui.Start(Enumerable.Range(1, 5).Select(i => Ui.Record("A" + i, i)).ToArray()))
+            {
+                DataGridView grid = Ui.Grid(form);
+                TextBox name = Ui.Find<TextBox>(form, "nameTextEdit");
+                Ui.Click(form, "First");
+                Ui.Click(form, "Next");
+                Ui.Click(form, "Next");
+                Ui.Click(form, "Remove");
+                Assert.Equal("A4", grid.CurrentRow.Cells["colName"].Value);
+                Assert.Equal("A4", name.Text);
+                Ui.Click(form, "Edit");
+                grid.EditingControl.Text = "B4";
+                Ui.Click(form, "End Edit");
+                Assert.Equal("B4", name.Text);
+                form.Close();
+            }
         }
 
         [Theory]

@@ -86,23 +86,30 @@ namespace ShoppingList.Tests
         }
 
         [Fact]
-        public void SavedListComesBackAtTheNextStart()
+        public void SavedListComesBackAtTheNextStartAndAnEmptyPriceCountsAsZero()
         {
-            using (XtraFormMain form = Ui.Start(Records, new string[0]))
+            object[][] records = { Ui.Record("Apples", 1.20m), Ui.Record("Salt", null) };
+            using (XtraFormMain form = Ui.Start(records, new string[0]))
             {
                 Ui.Click(form, "First");
                 Ui.Click(form, "Add Item");
                 Ui.Click(form, "Last");
                 Ui.Click(form, "Add Item");
+                Assert.Equal(new[] { "2", 1.20m.ToString("C") }, Ui.StatusBar(form).Take(2));
+                Ui.Find<TabControl>(form, "xtraTabControlMain").SelectedIndex = 1;
+                string printText = Ui.Find<RichTextBox>(form, "richTextBoxPrintCtrl").Text;
+                Assert.Contains(0m.ToString("C") + " - 1 Pack\tAcme, Salt - ", printText);
+                Assert.EndsWith("Estimated shopping cost " + 1.20m.ToString("C"), printText);
+                Ui.Find<TabControl>(form, "xtraTabControlMain").SelectedIndex = 0;
                 Ui.Click(form, "Save List");
                 Assert.Equal("Shopping list saved successfully.", Ui.Messages.Last());
                 form.Close();
             }
 
-            using (XtraFormMain form = Ui.Start(Records, null))
+            using (XtraFormMain form = Ui.Start(records, null))
             {
-                Assert.Equal(new[] { "Apples", "Bread" }, Ui.ListItems(form).Select(i => i[3]));
-                Assert.Equal(new[] { "2", 2.15m.ToString("C") }, Ui.StatusBar(form).Take(2));
+                Assert.Equal(new[] { "Apples", "Salt" }, Ui.ListItems(form).Select(i => i[3]));
+                Assert.Equal(new[] { "2", 1.20m.ToString("C") }, Ui.StatusBar(form).Take(2));
                 form.Close();
             }
         }

@@ -22,7 +22,7 @@ namespace ShoppingList.Tests
 
         public static string Database => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ItemList.db");
 
-        public static object[] Record(string name, decimal price, long quantity = 1, string measure = "Pack", string brand = "Acme", string notes = "")
+        public static object[] Record(string name, decimal? price, long quantity = 1, string measure = "Pack", string brand = "Acme", string notes = "")
         {
             return new object[] { null, name, brand, price, quantity, measure, "Unknown", "Aldi", 1234L, notes };
         }
