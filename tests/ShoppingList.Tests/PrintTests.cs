@@ -2,8 +2,11 @@ namespace ShoppingList.Tests
 {
     using System;
     using System.Diagnostics;
+    using System.Drawing.Printing;
     using System.IO;
     using System.Linq;
+    using System.Reflection;
+    using System.Text.RegularExpressions;
     using System.Threading;
     using System.Windows.Forms;
     using Xunit;
@@ -41,17 +44,24 @@ namespace ShoppingList.Tests
         }
 
         [Fact]
-        public void LongListPrintsOnThreePages()
+        public void LongListPrintsEveryLineOnceOverSeveralPages()
         {
             string[] items = Enumerable.Range(1, 165).Select(i => "1#Pack#Acme#Item " + i + "#1##").ToArray();
             using (XtraFormMain form = Ui.Start(new object[0][], items))
             {
                 Ui.Click(form, "Print");
                 string pdf = WaitForPdf();
-                Assert.Matches(@"Pages:\s+3\n", Run("pdfinfo", pdf));
-                string text = Run("pdftotext", pdf + " -");
-                Assert.Contains("Item 165", text);
-                Assert.Contains("Estimated shopping cost " + 165m.ToString("C"), text);
+                string text = Run("pdftotext", "-layout " + pdf + " -");
+                Assert.All(Enumerable.Range(1, 165), i => Assert.Single(Regex.Matches(text, "Acme, Item " + i + " -")));
+                Assert.EndsWith("Estimated shopping cost " + 165m.ToString("C"), text.TrimEnd());
+
+                // The preview breaks the pages as the printer does.
+                PrintDocument document = (PrintDocument)typeof(XtraFormMain).GetField("printDocument", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                PreviewPrintController preview = new PreviewPrintController();
+                document.PrintController = preview;
+                document.Print();
+                Assert.Matches(@"Pages:\s+" + preview.GetPreviewPageInfo().Length + "\n", Run("pdfinfo", pdf));
+                Assert.True(preview.GetPreviewPageInfo().Length > 1);
                 form.Close();
             }
         }
