@@ -2,6 +2,7 @@
 // Win32 calls that this platform lacks. This one lays the text out with GDI+ instead.
 namespace RichTextBoxPrintCtrl
 {
+    using System;
     using System.Drawing;
     using System.Drawing.Printing;
     using System.Windows.Forms;
@@ -14,10 +15,11 @@ namespace RichTextBoxPrintCtrl
         /// </summary>
         public int Print(int charFrom, int charTo, PrintPageEventArgs e)
         {
-            // The margins are in hundredths of an inch. On this platform a printer's page places
-            // and sizes text in points where hundredths are meant, whatever its unit (a preview's
-            // page follows its unit), so there the text is drawn in points with the font scaled
-            // to match. Lines are placed one by one at the font's own line height, so the printer
+            // The margins are in hundredths of an inch. On this platform a printer's page (drawn at
+            // the printer's resolution) places and sizes text in points where hundredths are
+            // meant, whatever its unit, while a preview's page (a bitmap at the screen's) follows
+            // its unit; so on the printer the text is drawn in points with the font scaled to
+            // match. Lines are placed one by one at the font's own line height, so the printer
             // and the preview break the pages alike.
             Graphics graphics = e.Graphics;
             GraphicsUnit unit = graphics.PageUnit;
@@ -40,7 +42,7 @@ namespace RichTextBoxPrintCtrl
                     string line = this.Text.Substring(at, (lineEnd < 0 ? charTo : lineEnd) - at);
                     int fitted, lines;
                     graphics.MeasureString(line, font, oneLine, format, out fitted, out lines);
-                    fitted = line.Length == 0 ? 0 : System.Math.Max(1, fitted);
+                    fitted = line.Length == 0 ? 0 : Math.Max(1, fitted);
                     graphics.DrawString(line.Substring(0, fitted), font, Brushes.Black, margins.X * scale, y * scale, format);
                     at += fitted == line.Length && lineEnd >= 0 ? fitted + 1 : fitted;
                     y += lineHeight;
