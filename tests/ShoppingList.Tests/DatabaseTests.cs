@@ -14,30 +14,32 @@ namespace ShoppingList.Tests
             {
                 TextBox name = Ui.Find<TextBox>(form, "nameTextEdit");
                 TextBox price = Ui.Find<TextBox>(form, "priceTextEdit");
+
+                // Types a name and a price into the editor, then updates the item and saves.
+                void TypeAndSave(string newName, string newPrice)
+                {
+                    form.ActiveControl = name;
+                    name.Text = newName;
+                    form.ActiveControl = price;
+                    price.Text = newPrice;
+                    Ui.Click(form, "Update Item");
+                    Ui.Click(form, "Save Database");
+                }
+
                 Assert.False(name.Enabled);
                 Ui.Click(form, "Append");
                 Assert.True(name.Enabled);
                 Ui.Click(form, "Remove");
                 Assert.False(name.Enabled);
                 Ui.Click(form, "Append");
-                form.ActiveControl = name;
-                name.Text = "Milk";
-                form.ActiveControl = price;
-                price.Text = "0.89";
-                Ui.Click(form, "Update Item");
-                Ui.Click(form, "Save Database");
+                TypeAndSave("Milk", "0.89");
                 Assert.Equal(new[] { "Milk 0.89" }, Ui.DatabaseRows());
                 Assert.Equal("Database saved successfully.", Ui.Messages.Last());
 
                 // A second record appended while the focus is in the empty Code editor.
                 form.ActiveControl = Ui.Find<TextBox>(form, "codeTextEdit");
                 Ui.Click(form, "Append");
-                form.ActiveControl = name;
-                name.Text = "Tea";
-                form.ActiveControl = price;
-                price.Text = "2.10";
-                Ui.Click(form, "Update Item");
-                Ui.Click(form, "Save Database");
+                TypeAndSave("Tea", "2.10");
                 Assert.Equal(new[] { "Milk 0.89", "Tea 2.1" }, Ui.DatabaseRows());
 
                 form.ActiveControl = name;

@@ -60,8 +60,9 @@ namespace ShoppingList.Tests
                 PreviewPrintController preview = new PreviewPrintController();
                 document.PrintController = preview;
                 document.Print();
-                Assert.Matches(@"Pages:\s+" + preview.GetPreviewPageInfo().Length + "\n", Run("pdfinfo", pdf));
-                Assert.True(preview.GetPreviewPageInfo().Length > 1);
+                int pages = preview.GetPreviewPageInfo().Length;
+                Assert.Matches(@"Pages:\s+" + pages + "\n", Run("pdfinfo", pdf));
+                Assert.True(pages > 1);
                 form.Close();
             }
         }
