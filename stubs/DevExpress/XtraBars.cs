@@ -326,6 +326,17 @@ namespace DevExpress.XtraBars.Ribbon
             return true;
         }
 
+        /// <summary>
+        /// Writes the focused editor first: Mono's Form validates every child when it closes, and
+        /// while the record is edited each write reads all the editors back from it, which would
+        /// replace what the focused editor holds before its own turn.
+        /// </summary>
+        public override bool ValidateChildren()
+        {
+            this.Validate();
+            return base.ValidateChildren();
+        }
+
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             BarItem item = this.Ribbon?.Items.FirstOrDefault(i => i.ItemShortcut != null && i.ItemShortcut.Key == keyData);

@@ -121,6 +121,23 @@ namespace ShoppingList.Tests
         }
 
         [Fact]
+        public void ClosingSavesTheFocusedEditorAmongSeveralRecords()
+        {
+            using (XtraFormMain form = Ui.Start(new[] { Ui.Record("Salt", 0.45m), Ui.Record("Apples", 1.20m) }))
+            {
+                TextBox name = Ui.Find<TextBox>(form, "nameTextEdit");
+                TextBox brand = Ui.Find<TextBox>(form, "brandTextEdit");
+                form.ActiveControl = name;
+                name.Text = "Avocado";
+                form.ActiveControl = brand;
+                brand.Text = "Farm";
+                form.Close();
+            }
+
+            Assert.Equal(new[] { "Avocado Farm", "Salt Acme" }, Ui.DatabaseRows("Name, Brand"));
+        }
+
+        [Fact]
         public void GridAndEditorShowTheSameRecord()
         {
             using (XtraFormMain form = Ui.Start(new object[0][]))

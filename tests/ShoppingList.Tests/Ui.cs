@@ -134,12 +134,13 @@ namespace ShoppingList.Tests
         }
 
         /// <summary>
-        /// The Items rows of the database file, read straight from it: name, then price.
+        /// The Items rows of the database file, read straight from it: name, then price, or the
+        /// columns asked for.
         /// </summary>
-        public static string[] DatabaseRows()
+        public static string[] DatabaseRows(string columns = "Name, Price")
         {
             using (SqliteConnection connection = new SqliteConnection("Data Source=" + Database))
-            using (SqliteCommand command = new SqliteCommand("SELECT Name, Price FROM Items ORDER BY Name", connection))
+            using (SqliteCommand command = new SqliteCommand("SELECT " + columns + " FROM Items ORDER BY Name", connection))
             {
                 connection.Open();
                 DataTable table = new DataTable();
