@@ -183,8 +183,8 @@ namespace ShoppingList
             try
             {
                 // Removing items while looping over SelectedItems changes that collection during
-                // the loop; any exception this raises is swallowed by the catch below, which also
-                // skips the totals refresh.
+                // the loop; any exception this raises, or one from the totals refresh, is shown by
+                // the catch below.
                 foreach (ListViewItem item in this.listViewItems.SelectedItems)
                 {
                     this.listViewItems.Items.Remove(item);
@@ -194,8 +194,9 @@ namespace ShoppingList
                 this.GetTotalBasketCount();
                 this.GetTotalPrice();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -217,9 +218,9 @@ namespace ShoppingList
                 foreach (ListViewItem.ListViewSubItem sub in lvi.SubItems)
                 {
                     // Each sub-item is followed by '#', so every line ends with a trailing '#'. A
-                    // field that contains '#' itself will split into extra fields when the list is
-                    // loaded back.
-                    data = data + sub.Text + "#";
+                    // '#' inside a field is written as %23 (and '%' as %25), so it does not split
+                    // the field when the list is loaded back.
+                    data = data + sub.Text.Replace("%", "%25").Replace("#", "%23") + "#";
                 }
 
                 listString.Add(data);
@@ -529,8 +530,9 @@ namespace ShoppingList
                     this.notesTextEdit.Enabled = false;
                     this.ribbonControl1.SelectedPage = this.ribbonPageMain;
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -678,14 +680,16 @@ namespace ShoppingList
         /// </summary>
         private void loadListViewItems()
         {
-            // If QuickSave.dat does not exist this throws, and since it runs from Load the form's
-            // Load handler fails.
-            string[] lines = File.ReadAllLines(Application.StartupPath + "\\QuickSave.dat");
+            // Before any list has been saved QuickSave.dat may not exist, and the list starts empty.
+            string path = Application.StartupPath + "\\QuickSave.dat";
+            string[] lines = File.Exists(path) ? File.ReadAllLines(path) : new string[0];
             foreach (string row in lines)
             {
-                // Because of the trailing '#', Split gives one extra empty field. ListViewItem
-                // keeps it as a seventh sub-item, which sits outside the six columns.
-                this.listViewItems.Items.Add(new ListViewItem(row.Split('#')));
+                // Because of the trailing '#', Split gives one extra empty field, which is left
+                // out; %23 and %25 are turned back into '#' and '%'.
+                string[] fields = row.Split('#');
+                Array.Resize(ref fields, fields.Length - 1);
+                this.listViewItems.Items.Add(new ListViewItem(Array.ConvertAll(fields, field => field.Replace("%23", "#").Replace("%25", "%"))));
             }
 
             this.GetTotalBasketCount();

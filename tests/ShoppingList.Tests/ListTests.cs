@@ -88,7 +88,7 @@ namespace ShoppingList.Tests
         [Fact]
         public void SavedListComesBackAtTheNextStartAndAnEmptyPriceCountsAsZero()
         {
-            object[][] records = { Ui.Record("Apples", 1.20m), Ui.Record("Salt", null) };
+            object[][] records = { Ui.Record("Apples", 1.20m, brand: "Farm #1"), Ui.Record("Salt", null) };
             using (XtraFormMain form = Ui.Start(records, new string[0]))
             {
                 Ui.Click(form, "First");
@@ -108,6 +108,8 @@ namespace ShoppingList.Tests
 
             using (XtraFormMain form = Ui.Start(records, null))
             {
+                Assert.Equal(new[] { "1", "Pack", "Farm #1", "Apples", "1.2", string.Empty }, Ui.ListItems(form)[0]);
+                Assert.Equal(6, Ui.Find<ListView>(form, "listViewItems").Items[1].SubItems.Count);
                 Assert.Equal(new[] { "Apples", "Salt" }, Ui.ListItems(form).Select(i => i[3]));
                 Assert.Equal(new[] { "2", 1.20m.ToString("C") }, Ui.StatusBar(form).Take(2));
                 form.Close();
