@@ -556,7 +556,7 @@ namespace ShoppingList
             this.itemsBindingSource.EndEdit();
             this.tableAdapterManager.UpdateAll(this.itemListDataSet);
 
-            Settings.Default.Skin = this.defaultLookAndFeel.LookAndFeel.ActiveSkinName.ToString();
+            Settings.Default.Skin = this.defaultLookAndFeel.LookAndFeel.ActiveSkinName;
             Settings.Default.Save();
         }
 
@@ -598,11 +598,11 @@ namespace ShoppingList
                 // Example line: "£1.20 - 2 Kg<tab>Brand, Apples - notes".
                 string price = this.listViewItems.Items[count].SubItems[4].Text;
                 this.richTextBoxPrintCtrl.Text += (price.Length == 0 ? 0M : Convert.ToDecimal(price)).ToString("C");
-                this.richTextBoxPrintCtrl.Text += " - " + this.listViewItems.Items[count].SubItems[0].Text.ToString();
-                this.richTextBoxPrintCtrl.Text += " " + this.listViewItems.Items[count].SubItems[1].Text.ToString();
-                this.richTextBoxPrintCtrl.Text += "\t" + this.listViewItems.Items[count].SubItems[2].Text.ToString();
-                this.richTextBoxPrintCtrl.Text += ", " + this.listViewItems.Items[count].SubItems[3].Text.ToString();
-                this.richTextBoxPrintCtrl.Text += " - " + this.listViewItems.Items[count].SubItems[5].Text.ToString();
+                this.richTextBoxPrintCtrl.Text += " - " + this.listViewItems.Items[count].SubItems[0].Text;
+                this.richTextBoxPrintCtrl.Text += " " + this.listViewItems.Items[count].SubItems[1].Text;
+                this.richTextBoxPrintCtrl.Text += "\t" + this.listViewItems.Items[count].SubItems[2].Text;
+                this.richTextBoxPrintCtrl.Text += ", " + this.listViewItems.Items[count].SubItems[3].Text;
+                this.richTextBoxPrintCtrl.Text += " - " + this.listViewItems.Items[count].SubItems[5].Text;
                 this.richTextBoxPrintCtrl.Text += "\n";
             }
 
